@@ -1,0 +1,12 @@
+using System.CodeDom.Compiler;
+using System.Configuration;
+
+namespace MyGUI.Properties;
+
+[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "17.0.3.0")]
+internal sealed class Settings : ApplicationSettingsBase
+{
+    private static Settings defaultInstance = (Settings) SettingsBase.Synchronized((SettingsBase) new Settings());
+
+    public static Settings Default => Settings.defaultInstance;
+}
