@@ -7,7 +7,7 @@ namespace MyGUI
   [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "17.0.3.0")]
   internal sealed class UserOptions : ApplicationSettingsBase
   {
-    private static UserOptions defaultInstance = (UserOptions) SettingsBase.Synchronized((SettingsBase) new UserOptions());
+    private static UserOptions defaultInstance = (UserOptions) SettingsBase.Synchronized(new UserOptions());
 
     public static UserOptions Default => UserOptions.defaultInstance;
 
